@@ -1,8 +1,6 @@
 using System;
 using Unity.Properties;
 using UnityEngine;
-using UnityEngine.TextCore;
-using UnityEngine.Internal;
 using UnityEngine.UIElements;
 using Object = System.Object;
 namespace UnityEngine.UIElements;
@@ -147,4 +145,9 @@ public partial class TextInputBaseField<TValueType> : BaseField<TValueType>
     private static readonly nint NativeMethodInfoPtr_UpdateValueFromText_Internal_Virtual_New_Void_0;
     private static readonly nint NativeMethodInfoPtr_UpdateTextFromValue_Internal_Virtual_New_Void_0;
     private static readonly nint NativeMethodInfoPtr_OnFieldCustomStyleResolved_Private_Void_CustomStyleResolvedEvent_0;
+
+    public TextInputBaseField(IntPtr pointer)
+        : base(pointer)
+    {
+    }
 }

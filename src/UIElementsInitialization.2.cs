@@ -397,4 +397,14 @@ public abstract partial class UIElementsInitialization : Object
 		{
 		}
 	}
+
+	static UIElementsInitialization()
+	{
+		Il2CppClassPointerStore<UIElementsInitialization>.NativeClassPtr = IL2CPP.GetIl2CppClass("UIElements.dll", "UnityEngine.UIElements", "UIElementsInitialization");
+	}
+
+	public UIElementsInitialization(IntPtr pointer)
+		: base(pointer)
+	{
+	}
 }

@@ -5,7 +5,7 @@ using UnityEngine.Scripting;
 
 namespace UnityEngine.UIElements
 {
-    public abstract class UIElementsInitialization
+    public abstract partial class UIElementsInitialization
     {
         public static extern ProfilerMarker s_InitializeUIElementsManagedMarker { [NativeMethod(IsFreeFunction = true)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
         

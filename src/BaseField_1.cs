@@ -1,0 +1,11 @@
+using System;
+
+namespace UnityEngine.UIElements;
+
+public class BaseField<TValueType> : VisualElement
+{
+    public BaseField(IntPtr pointer)
+        : base(pointer)
+    {
+    }
+}
