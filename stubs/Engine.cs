@@ -51,6 +51,7 @@ public static partial class Engine
         if (started) return;
         started = true;
         DefineInitialization();
+        DefineElements();
         AddInternalCall("get_s_InitializeUIElementsManagedMarker", markerGetter);
         AddInternalCall("RegisterBuiltInPropertyBags", propertyBags);
         AddInternalCall("RegisterConverters", converters);
