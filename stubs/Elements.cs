@@ -180,9 +180,9 @@ public static partial class Engine
     {
         time = now;
         var due = scheduled.ToList();
-        scheduled.Clear();
         foreach (var item in due)
         {
+            scheduled.Remove(item);
             if (item.Timed) NativeRuntime.InvokeDelegate(item.Action, NativeRuntime.Box(new Times { Start = item.Start, Now = now }));
             else NativeRuntime.InvokeDelegate(item.Action);
         }

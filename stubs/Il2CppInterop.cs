@@ -3,7 +3,6 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
-using System.Runtime.InteropServices;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 using StandIn;
@@ -126,7 +125,7 @@ namespace Il2CppInterop.Runtime
         public static T PointerToValueGeneric<T>(IntPtr objectPointer, bool isFieldPointer, bool valueTypeWouldBeBoxed)
         {
             if (objectPointer == IntPtr.Zero) return default;
-            if (typeof(T).IsValueType) return (T)Marshal.PtrToStructure(il2cpp_object_unbox(objectPointer), typeof(T));
+            if (typeof(T).IsValueType) return Unsafe.Read<T>((void*)il2cpp_object_unbox(objectPointer));
             return Il2CppObjectPool.Get<T>(objectPointer);
         }
     }

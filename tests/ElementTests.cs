@@ -103,6 +103,11 @@ public class ElementTests
         Assert.Equal((500L, 530L), (seen.start, seen.now));
         Assert.True(plainRan);
         Assert.Equal(0, Engine.Update(540));
+        e.UnityEngine_UIElements_IVisualElementScheduler_Execute(new Action(() => throw new InvalidOperationException("failed")));
+        e.UnityEngine_UIElements_IVisualElementScheduler_Execute(new Action(() => plainRan = false));
+        Assert.Throws<InvalidOperationException>(() => Engine.Update(550));
+        Assert.Equal(1, Engine.Update(560));
+        Assert.False(plainRan);
     }
 
     [Fact]
