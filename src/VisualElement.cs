@@ -14,11 +14,11 @@ public partial class VisualElement : Focusable
     public unsafe virtual void OnChildRemoved(VisualElement child)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr;
-		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(child);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), VisualElement.NativeMethodInfoPtr_OnChildRemoved_Internal_Virtual_New_Void_VisualElement_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr exception;
+		IntPtr* arguments = stackalloc IntPtr[1];
+		*arguments = IL2CPP.Il2CppObjectBaseToPtr(child);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), VisualElement.NativeMethodInfoPtr_OnChildRemoved_Internal_Virtual_New_Void_VisualElement_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(61)]
@@ -26,9 +26,9 @@ public partial class VisualElement : Focusable
 	public unsafe void RemoveFromHierarchy()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VisualElement.NativeMethodInfoPtr_RemoveFromHierarchy_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr exception;
+		IL2CPP.il2cpp_runtime_invoke(VisualElement.NativeMethodInfoPtr_RemoveFromHierarchy_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(7)]
@@ -36,10 +36,10 @@ public partial class VisualElement : Focusable
 	public unsafe T GetFirstOfType<T>() where T : class
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetFirstOfType_Public_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		return IL2CPP.PointerToValueGeneric<T>(intPtr2, false, true);
+		IntPtr exception;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetFirstOfType_Public_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+		return IL2CPP.PointerToValueGeneric<T>(result, false, true);
 	}
 
 	[CallerCount(6)]
@@ -47,41 +47,34 @@ public partial class VisualElement : Focusable
 	public unsafe T GetFirstAncestorOfType<T>() where T : class
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetFirstAncestorOfType_Public_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		return IL2CPP.PointerToValueGeneric<T>(intPtr2, false, true);
+		IntPtr exception;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetFirstAncestorOfType_Public_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+		return IL2CPP.PointerToValueGeneric<T>(result, false, true);
 	}
 
 	[CallerCount(0)]
 	public unsafe VisualElement GetFirstAncestorWhere(Il2CppSystem.Predicate<VisualElement> predicate)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr;
-		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(predicate);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VisualElement.NativeMethodInfoPtr_GetFirstAncestorWhere_Internal_VisualElement_Predicate_1_VisualElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		IntPtr intPtr3 = intPtr2;
-		VisualElement result;
-		if (intPtr2 == IntPtr.Zero)
-		{
-			result = null;
-		}
-		else result = Il2CppObjectPool.Get<VisualElement>(intPtr3);
-		return result;
+		IntPtr exception;
+		IntPtr* arguments = stackalloc IntPtr[1];
+		*arguments = IL2CPP.Il2CppObjectBaseToPtr(predicate);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(VisualElement.NativeMethodInfoPtr_GetFirstAncestorWhere_Internal_VisualElement_Predicate_1_VisualElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+		return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<VisualElement>(result);
 	}
 
 	[CallerCount(0)]
 	public unsafe bool Contains(VisualElement child)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr;
-		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(child);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VisualElement.NativeMethodInfoPtr_Contains_Public_Boolean_VisualElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
+		IntPtr exception;
+		IntPtr* arguments = stackalloc IntPtr[1];
+		*arguments = IL2CPP.Il2CppObjectBaseToPtr(child);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(VisualElement.NativeMethodInfoPtr_Contains_Public_Boolean_VisualElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	[CallerCount(1)]
@@ -89,64 +82,43 @@ public partial class VisualElement : Focusable
 	public unsafe void GatherAllChildren(Il2CppSystem.Collections.Generic.List<VisualElement> elements)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr;
-		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(elements);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VisualElement.NativeMethodInfoPtr_GatherAllChildren_Private_Void_List_1_VisualElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr exception;
+		IntPtr* arguments = stackalloc IntPtr[1];
+		*arguments = IL2CPP.Il2CppObjectBaseToPtr(elements);
+		IL2CPP.il2cpp_runtime_invoke(VisualElement.NativeMethodInfoPtr_GatherAllChildren_Private_Void_List_1_VisualElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(0)]
 	public unsafe VisualElement FindCommonAncestor(VisualElement other)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr;
-		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(other);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VisualElement.NativeMethodInfoPtr_FindCommonAncestor_Public_VisualElement_VisualElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		IntPtr intPtr3 = intPtr2;
-		VisualElement result;
-		if (intPtr2 == IntPtr.Zero)
-		{
-			result = null;
-		}
-		else result = Il2CppObjectPool.Get<VisualElement>(intPtr3);
-		return result;
+		IntPtr exception;
+		IntPtr* arguments = stackalloc IntPtr[1];
+		*arguments = IL2CPP.Il2CppObjectBaseToPtr(other);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(VisualElement.NativeMethodInfoPtr_FindCommonAncestor_Public_VisualElement_VisualElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+		return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<VisualElement>(result);
 	}
 
 	[CallerCount(0)]
 	public unsafe VisualElement GetNextElementDepthFirst()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VisualElement.NativeMethodInfoPtr_GetNextElementDepthFirst_Internal_VisualElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		IntPtr intPtr3 = intPtr2;
-		VisualElement result;
-		if (intPtr2 == IntPtr.Zero)
-		{
-			result = null;
-		}
-		else result = Il2CppObjectPool.Get<VisualElement>(intPtr3);
-		return result;
+		IntPtr exception;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(VisualElement.NativeMethodInfoPtr_GetNextElementDepthFirst_Internal_VisualElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+		return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<VisualElement>(result);
 	}
 
 	[CallerCount(0)]
 	public unsafe VisualElement GetPreviousElementDepthFirst()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VisualElement.NativeMethodInfoPtr_GetPreviousElementDepthFirst_Internal_VisualElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		IntPtr intPtr3 = intPtr2;
-		VisualElement result;
-		if (intPtr2 == IntPtr.Zero)
-		{
-			result = null;
-		}
-		else result = Il2CppObjectPool.Get<VisualElement>(intPtr3);
-		return result;
+		IntPtr exception;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(VisualElement.NativeMethodInfoPtr_GetPreviousElementDepthFirst_Internal_VisualElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+		return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<VisualElement>(result);
 	}
 
 	[CallerCount(0)]
@@ -154,19 +126,12 @@ public partial class VisualElement : Focusable
 	public unsafe VisualElement RetargetElement(VisualElement retargetAgainst)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr;
-		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(retargetAgainst);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VisualElement.NativeMethodInfoPtr_RetargetElement_Internal_VisualElement_VisualElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		IntPtr intPtr3 = intPtr2;
-		VisualElement result;
-		if (intPtr2 == IntPtr.Zero)
-		{
-			result = null;
-		}
-		else result = Il2CppObjectPool.Get<VisualElement>(intPtr3);
-		return result;
+		IntPtr exception;
+		IntPtr* arguments = stackalloc IntPtr[1];
+		*arguments = IL2CPP.Il2CppObjectBaseToPtr(retargetAgainst);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(VisualElement.NativeMethodInfoPtr_RetargetElement_Internal_VisualElement_VisualElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+		return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<VisualElement>(result);
 	}
 
 	public unsafe Vector3 positionWithLayout
@@ -176,10 +141,10 @@ public partial class VisualElement : Focusable
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VisualElement.NativeMethodInfoPtr_get_positionWithLayout_Private_get_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(Vector3*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			IntPtr exception;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(VisualElement.NativeMethodInfoPtr_get_positionWithLayout_Private_get_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return *(Vector3*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -189,10 +154,10 @@ public partial class VisualElement : Focusable
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VisualElement.NativeMethodInfoPtr_get_hasDefaultRotationAndScale_Internal_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			IntPtr exception;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(VisualElement.NativeMethodInfoPtr_get_hasDefaultRotationAndScale_Internal_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -202,10 +167,10 @@ public partial class VisualElement : Focusable
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VisualElement.NativeMethodInfoPtr_get_has3DTransform_Internal_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			IntPtr exception;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(VisualElement.NativeMethodInfoPtr_get_has3DTransform_Internal_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -215,10 +180,10 @@ public partial class VisualElement : Focusable
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VisualElement.NativeMethodInfoPtr_get_has3DTranslation_Private_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			IntPtr exception;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(VisualElement.NativeMethodInfoPtr_get_has3DTranslation_Private_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -228,10 +193,10 @@ public partial class VisualElement : Focusable
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VisualElement.NativeMethodInfoPtr_get_has3DRotation_Private_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			IntPtr exception;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(VisualElement.NativeMethodInfoPtr_get_has3DRotation_Private_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -242,17 +207,10 @@ public partial class VisualElement : Focusable
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VisualElement.NativeMethodInfoPtr_get_schedule_Public_get_IVisualElementScheduler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			IntPtr intPtr3 = intPtr2;
-			IVisualElementScheduler result;
-			if (intPtr2 == IntPtr.Zero)
-			{
-				result = null;
-			}
-			else result = Il2CppObjectPool.Get<IVisualElementScheduler>(intPtr3);
-			return result;
+			IntPtr exception;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(VisualElement.NativeMethodInfoPtr_get_schedule_Public_get_IVisualElementScheduler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<IVisualElementScheduler>(result);
 		}
 	}
 
@@ -261,19 +219,12 @@ public partial class VisualElement : Focusable
 	public unsafe virtual IVisualElementScheduledItem UnityEngine_UIElements_IVisualElementScheduler_Execute(Il2CppSystem.Action<TimerState> timerUpdateEvent)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr;
-		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(timerUpdateEvent);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VisualElement.NativeMethodInfoPtr_UnityEngine_UIElements_IVisualElementScheduler_Execute_Private_Virtual_Final_New_IVisualElementScheduledItem_Action_1_TimerState_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		IntPtr intPtr3 = intPtr2;
-		IVisualElementScheduledItem result;
-		if (intPtr2 == IntPtr.Zero)
-		{
-			result = null;
-		}
-		else result = Il2CppObjectPool.Get<IVisualElementScheduledItem>(intPtr3);
-		return result;
+		IntPtr exception;
+		IntPtr* arguments = stackalloc IntPtr[1];
+		*arguments = IL2CPP.Il2CppObjectBaseToPtr(timerUpdateEvent);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(VisualElement.NativeMethodInfoPtr_UnityEngine_UIElements_IVisualElementScheduler_Execute_Private_Virtual_Final_New_IVisualElementScheduledItem_Action_1_TimerState_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+		return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<IVisualElementScheduledItem>(result);
 	}
 
 	[CallerCount(0)]
@@ -281,19 +232,12 @@ public partial class VisualElement : Focusable
 	public unsafe virtual IVisualElementScheduledItem UnityEngine_UIElements_IVisualElementScheduler_Execute(Il2CppSystem.Action updateEvent)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr;
-		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(updateEvent);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VisualElement.NativeMethodInfoPtr_UnityEngine_UIElements_IVisualElementScheduler_Execute_Private_Virtual_Final_New_IVisualElementScheduledItem_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		IntPtr intPtr3 = intPtr2;
-		IVisualElementScheduledItem result;
-		if (intPtr2 == IntPtr.Zero)
-		{
-			result = null;
-		}
-		else result = Il2CppObjectPool.Get<IVisualElementScheduledItem>(intPtr3);
-		return result;
+		IntPtr exception;
+		IntPtr* arguments = stackalloc IntPtr[1];
+		*arguments = IL2CPP.Il2CppObjectBaseToPtr(updateEvent);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(VisualElement.NativeMethodInfoPtr_UnityEngine_UIElements_IVisualElementScheduler_Execute_Private_Virtual_Final_New_IVisualElementScheduledItem_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+		return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<IVisualElementScheduledItem>(result);
 	}
 
 	public unsafe IStyle style
@@ -303,17 +247,10 @@ public partial class VisualElement : Focusable
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VisualElement.NativeMethodInfoPtr_get_style_Public_get_IStyle_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			IntPtr intPtr3 = intPtr2;
-			IStyle result;
-			if (intPtr2 == IntPtr.Zero)
-			{
-				result = null;
-			}
-			else result = Il2CppObjectPool.Get<IStyle>(intPtr3);
-			return result;
+			IntPtr exception;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(VisualElement.NativeMethodInfoPtr_get_style_Public_get_IStyle_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<IStyle>(result);
 		}
 	}
 
@@ -324,17 +261,10 @@ public partial class VisualElement : Focusable
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VisualElement.NativeMethodInfoPtr_get_resolvedStyle_Public_get_IResolvedStyle_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			IntPtr intPtr3 = intPtr2;
-			IResolvedStyle result;
-			if (intPtr2 == IntPtr.Zero)
-			{
-				result = null;
-			}
-			else result = Il2CppObjectPool.Get<IResolvedStyle>(intPtr3);
-			return result;
+			IntPtr exception;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(VisualElement.NativeMethodInfoPtr_get_resolvedStyle_Public_get_IResolvedStyle_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<IResolvedStyle>(result);
 		}
 	}
 
@@ -345,17 +275,10 @@ public partial class VisualElement : Focusable
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VisualElement.NativeMethodInfoPtr_get_customStyle_Public_get_ICustomStyle_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			IntPtr intPtr3 = intPtr2;
-			ICustomStyle result;
-			if (intPtr2 == IntPtr.Zero)
-			{
-				result = null;
-			}
-			else result = Il2CppObjectPool.Get<ICustomStyle>(intPtr3);
-			return result;
+			IntPtr exception;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(VisualElement.NativeMethodInfoPtr_get_customStyle_Public_get_ICustomStyle_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<ICustomStyle>(result);
 		}
 	}
 
@@ -366,10 +289,10 @@ public partial class VisualElement : Focusable
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VisualElement.NativeMethodInfoPtr_get_styleSheets_Public_get_VisualElementStyleSheetSet_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return new VisualElementStyleSheetSet(intPtr2);
+			IntPtr exception;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(VisualElement.NativeMethodInfoPtr_get_styleSheets_Public_get_VisualElementStyleSheetSet_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return new VisualElementStyleSheetSet(result);
 		}
 	}
 
@@ -378,10 +301,10 @@ public partial class VisualElement : Focusable
 	public unsafe void AddStyleSheetPath(string sheetPath)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr;
-		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.ManagedStringToIl2Cpp(sheetPath);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VisualElement.NativeMethodInfoPtr_AddStyleSheetPath_Internal_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr exception;
+		IntPtr* arguments = stackalloc IntPtr[1];
+		*arguments = IL2CPP.ManagedStringToIl2Cpp(sheetPath);
+		IL2CPP.il2cpp_runtime_invoke(VisualElement.NativeMethodInfoPtr_AddStyleSheetPath_Internal_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 }
