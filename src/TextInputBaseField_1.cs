@@ -1,8 +1,4 @@
 using System;
-using Unity.Properties;
-using UnityEngine;
-using UnityEngine.UIElements;
-using Object = System.Object;
 namespace UnityEngine.UIElements;
 
 public partial class TextInputBaseField<TValueType> : BaseField<TValueType>

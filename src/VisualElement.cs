@@ -1,10 +1,7 @@
 using System;
-using System.Collections.Generic;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
-using UnityEngine;
 
 namespace UnityEngine.UIElements;
 
