@@ -4,10 +4,9 @@ namespace UnityEngine.UIElements;
 public partial class TextInputBaseField<TValueType> : BaseField<TValueType>
 {
     /// <summary>
-    /// Handles to the field's settings, one per setting, in the same order as the accessor handles
-    /// below. Because they are static readonly, they can only be set by a static initializer. In a
-    /// generic class, each TValueType gets its own copy of every static field, so each closed field
-    /// type holds its own set.
+    /// Handles to the field's settings, one per setting. Because they are static readonly, they can
+    /// only be set by a static initializer. In a generic class, each TValueType gets its own copy of
+    /// every static field, so each closed field type holds its own set.
     /// </summary>
     private static readonly nint NativeFieldInfoPtr_autoCorrectionProperty;
     private static readonly nint NativeFieldInfoPtr_hideMobileInputProperty;
